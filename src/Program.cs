@@ -9,6 +9,7 @@ namespace LazyLoadingSample
     {
         static void Main(string[] args)
         {
+            DesignerLazyLoading();
             ContainerLazyLoading();
         }
 
